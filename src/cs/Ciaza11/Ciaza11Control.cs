@@ -104,8 +104,8 @@ namespace Lormebex.Ciaza.Ciaza11 {
 
 			now = DateTime.Now;
 			now = now.AddYears(-wiekData.Year);
-			now = now.AddMonths(-wiekData.Month);
-			now = now.AddDays(-wiekData.Day);
+			now = now.AddMonths(-wiekData.Month + 1);
+			now = now.AddDays(-wiekData.Day + 1);
 			wiekPacjent = now.Year;
 		}
 

@@ -1,0 +1,7 @@
+namespace Lormebex.Common
+{
+	public interface IDataControl
+	{
+		void ConnectData(AbstractDataModule data);
+	}
+}

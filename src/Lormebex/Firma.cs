@@ -1,0 +1,7 @@
+namespace Lormebex
+{
+	public class Firma
+	{
+		public static bool KomunikatTrisomia = true;
+	}
+}
