@@ -48,48 +48,48 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.radioPrzednia.Checked = true;
 			this.radioPrzednia.Location = new System.Drawing.Point(0, 0);
 			this.radioPrzednia.Name = "radioPrzednia";
-			this.radioPrzednia.Size = new System.Drawing.Size(72, 24);
+			this.radioPrzednia.Size = new System.Drawing.Size(80, 24);
 			this.radioPrzednia.TabIndex = 0;
 			this.radioPrzednia.TabStop = true;
 			this.radioPrzednia.Text = "przednia";
 			// 
 			// radioTylna
 			// 
-			this.radioTylna.Location = new System.Drawing.Point(72, 0);
+			this.radioTylna.Location = new System.Drawing.Point(80, 0);
 			this.radioTylna.Name = "radioTylna";
-			this.radioTylna.Size = new System.Drawing.Size(56, 24);
+			this.radioTylna.Size = new System.Drawing.Size(60, 24);
 			this.radioTylna.TabIndex = 1;
 			this.radioTylna.Text = "tylna";
 			// 
 			// radioDno
 			// 
-			this.radioDno.Location = new System.Drawing.Point(128, 0);
+			this.radioDno.Location = new System.Drawing.Point(140, 0);
 			this.radioDno.Name = "radioDno";
-			this.radioDno.Size = new System.Drawing.Size(48, 24);
+			this.radioDno.Size = new System.Drawing.Size(52, 24);
 			this.radioDno.TabIndex = 2;
 			this.radioDno.Text = "dno";
 			// 
 			// radioBocznaPrawa
 			// 
-			this.radioBocznaPrawa.Location = new System.Drawing.Point(176, 0);
+			this.radioBocznaPrawa.Location = new System.Drawing.Point(192, 0);
 			this.radioBocznaPrawa.Name = "radioBocznaPrawa";
-			this.radioBocznaPrawa.Size = new System.Drawing.Size(96, 24);
+			this.radioBocznaPrawa.Size = new System.Drawing.Size(112, 24);
 			this.radioBocznaPrawa.TabIndex = 3;
 			this.radioBocznaPrawa.Text = "boczna prawa";
 			// 
 			// radioBocznaLewa
 			// 
-			this.radioBocznaLewa.Location = new System.Drawing.Point(272, 0);
+			this.radioBocznaLewa.Location = new System.Drawing.Point(304, 0);
 			this.radioBocznaLewa.Name = "radioBocznaLewa";
-			this.radioBocznaLewa.Size = new System.Drawing.Size(92, 24);
+			this.radioBocznaLewa.Size = new System.Drawing.Size(104, 24);
 			this.radioBocznaLewa.TabIndex = 4;
 			this.radioBocznaLewa.Text = "boczna lewa";
 			// 
 			// radioInna
 			// 
-			this.radioInna.Location = new System.Drawing.Point(364, 0);
+			this.radioInna.Location = new System.Drawing.Point(408, 0);
 			this.radioInna.Name = "radioInna";
-			this.radioInna.Size = new System.Drawing.Size(48, 24);
+			this.radioInna.Size = new System.Drawing.Size(56, 24);
 			this.radioInna.TabIndex = 5;
 			this.radioInna.Text = "inna";
 			this.radioInna.CheckedChanged += new System.EventHandler(this.radioInna_CheckedChanged);
@@ -97,10 +97,10 @@ namespace Lormebex.Ciaza.Ciaza11
 			// Inna
 			// 
 			this.Inna.Enabled = false;
-			this.Inna.Location = new System.Drawing.Point(412, 2);
+			this.Inna.Location = new System.Drawing.Point(464, 2);
 			this.Inna.MaxLength = 1000;
 			this.Inna.Name = "Inna";
-			this.Inna.Size = new System.Drawing.Size(228, 20);
+			this.Inna.Size = new System.Drawing.Size(176, 20);
 			this.Inna.TabIndex = 6;
 			// 
 			// Kosmowka

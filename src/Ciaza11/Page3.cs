@@ -502,7 +502,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// 
 			this.checkBoxHadlock.Location = new System.Drawing.Point(0, 0);
 			this.checkBoxHadlock.Name = "checkBoxHadlock";
-			this.checkBoxHadlock.Size = new System.Drawing.Size(72, 24);
+			this.checkBoxHadlock.Size = new System.Drawing.Size(82, 24);
 			this.checkBoxHadlock.TabIndex = 0;
 			this.checkBoxHadlock.Text = "Hadlock";
 			this.checkBoxHadlock.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
@@ -510,7 +510,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// HadlockBPD
 			// 
 			this.HadlockBPD.Enabled = false;
-			this.HadlockBPD.Location = new System.Drawing.Point(72, 2);
+			this.HadlockBPD.Location = new System.Drawing.Point(82, 2);
 			this.HadlockBPD.MaxLength = 10;
 			this.HadlockBPD.Name = "HadlockBPD";
 			this.HadlockBPD.Size = new System.Drawing.Size(48, 20);
@@ -519,9 +519,9 @@ namespace Lormebex.Ciaza.Ciaza11
 			// 
 			// checkBoxHansman
 			// 
-			this.checkBoxHansman.Location = new System.Drawing.Point(128, 0);
+			this.checkBoxHansman.Location = new System.Drawing.Point(130, 0);
 			this.checkBoxHansman.Name = "checkBoxHansman";
-			this.checkBoxHansman.Size = new System.Drawing.Size(72, 24);
+			this.checkBoxHansman.Size = new System.Drawing.Size(82, 24);
 			this.checkBoxHansman.TabIndex = 2;
 			this.checkBoxHansman.Text = "Hansman";
 			this.checkBoxHansman.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
@@ -529,7 +529,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// HansmanBPD
 			// 
 			this.HansmanBPD.Enabled = false;
-			this.HansmanBPD.Location = new System.Drawing.Point(200, 2);
+			this.HansmanBPD.Location = new System.Drawing.Point(212, 2);
 			this.HansmanBPD.MaxLength = 10;
 			this.HansmanBPD.Name = "HansmanBPD";
 			this.HansmanBPD.Size = new System.Drawing.Size(48, 20);
@@ -538,9 +538,9 @@ namespace Lormebex.Ciaza.Ciaza11
 			// 
 			// checkBoxCampbell
 			// 
-			this.checkBoxCampbell.Location = new System.Drawing.Point(256, 0);
+			this.checkBoxCampbell.Location = new System.Drawing.Point(260, 0);
 			this.checkBoxCampbell.Name = "checkBoxCampbell";
-			this.checkBoxCampbell.Size = new System.Drawing.Size(72, 24);
+			this.checkBoxCampbell.Size = new System.Drawing.Size(82, 24);
 			this.checkBoxCampbell.TabIndex = 4;
 			this.checkBoxCampbell.Text = "Campbell";
 			this.checkBoxCampbell.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
@@ -548,7 +548,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// CampbellBPD
 			// 
 			this.CampbellBPD.Enabled = false;
-			this.CampbellBPD.Location = new System.Drawing.Point(328, 2);
+			this.CampbellBPD.Location = new System.Drawing.Point(342, 2);
 			this.CampbellBPD.MaxLength = 10;
 			this.CampbellBPD.Name = "CampbellBPD";
 			this.CampbellBPD.Size = new System.Drawing.Size(48, 20);
@@ -557,7 +557,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// 
 			// checkBoxJeanty
 			// 
-			this.checkBoxJeanty.Location = new System.Drawing.Point(384, 0);
+			this.checkBoxJeanty.Location = new System.Drawing.Point(390, 0);
 			this.checkBoxJeanty.Name = "checkBoxJeanty";
 			this.checkBoxJeanty.Size = new System.Drawing.Size(64, 24);
 			this.checkBoxJeanty.TabIndex = 6;
@@ -567,7 +567,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// JeantyBPD
 			// 
 			this.JeantyBPD.Enabled = false;
-			this.JeantyBPD.Location = new System.Drawing.Point(448, 2);
+			this.JeantyBPD.Location = new System.Drawing.Point(472, 2);
 			this.JeantyBPD.MaxLength = 10;
 			this.JeantyBPD.Name = "JeantyBPD";
 			this.JeantyBPD.Size = new System.Drawing.Size(48, 20);
@@ -739,16 +739,16 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.radioGlowkaOk.Checked = true;
 			this.radioGlowkaOk.Location = new System.Drawing.Point(0, 0);
 			this.radioGlowkaOk.Name = "radioGlowkaOk";
-			this.radioGlowkaOk.Size = new System.Drawing.Size(80, 24);
+			this.radioGlowkaOk.Size = new System.Drawing.Size(96, 24);
 			this.radioGlowkaOk.TabIndex = 0;
 			this.radioGlowkaOk.TabStop = true;
 			this.radioGlowkaOk.Text = "prawidłowy";
 			// 
 			// radioGlowkaBad
 			// 
-			this.radioGlowkaBad.Location = new System.Drawing.Point(80, 0);
+			this.radioGlowkaBad.Location = new System.Drawing.Point(96, 0);
 			this.radioGlowkaBad.Name = "radioGlowkaBad";
-			this.radioGlowkaBad.Size = new System.Drawing.Size(96, 24);
+			this.radioGlowkaBad.Size = new System.Drawing.Size(112, 24);
 			this.radioGlowkaBad.TabIndex = 1;
 			this.radioGlowkaBad.Text = "nieprawidłowy";
 			this.radioGlowkaBad.CheckedChanged += new System.EventHandler(this.radio_CheckedChanged);
@@ -756,10 +756,10 @@ namespace Lormebex.Ciaza.Ciaza11
 			// NieprawidlowaGlowka
 			// 
 			this.NieprawidlowaGlowka.Enabled = false;
-			this.NieprawidlowaGlowka.Location = new System.Drawing.Point(176, 2);
+			this.NieprawidlowaGlowka.Location = new System.Drawing.Point(208, 2);
 			this.NieprawidlowaGlowka.MaxLength = 1000;
 			this.NieprawidlowaGlowka.Name = "NieprawidlowaGlowka";
-			this.NieprawidlowaGlowka.Size = new System.Drawing.Size(320, 20);
+			this.NieprawidlowaGlowka.Size = new System.Drawing.Size(288, 20);
 			this.NieprawidlowaGlowka.TabIndex = 2;
 			// 
 			// checkBoxTulow
@@ -790,16 +790,16 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.radioTulowOk.Checked = true;
 			this.radioTulowOk.Location = new System.Drawing.Point(0, 0);
 			this.radioTulowOk.Name = "radioTulowOk";
-			this.radioTulowOk.Size = new System.Drawing.Size(80, 24);
+			this.radioTulowOk.Size = new System.Drawing.Size(96, 24);
 			this.radioTulowOk.TabIndex = 0;
 			this.radioTulowOk.TabStop = true;
 			this.radioTulowOk.Text = "prawidłowy";
 			// 
 			// radioTulowBad
 			// 
-			this.radioTulowBad.Location = new System.Drawing.Point(80, 0);
+			this.radioTulowBad.Location = new System.Drawing.Point(96, 0);
 			this.radioTulowBad.Name = "radioTulowBad";
-			this.radioTulowBad.Size = new System.Drawing.Size(96, 24);
+			this.radioTulowBad.Size = new System.Drawing.Size(112, 24);
 			this.radioTulowBad.TabIndex = 1;
 			this.radioTulowBad.Text = "nieprawidłowy";
 			this.radioTulowBad.CheckedChanged += new System.EventHandler(this.radio_CheckedChanged);
@@ -807,10 +807,10 @@ namespace Lormebex.Ciaza.Ciaza11
 			// NieprawidlowyTulow
 			// 
 			this.NieprawidlowyTulow.Enabled = false;
-			this.NieprawidlowyTulow.Location = new System.Drawing.Point(176, 2);
+			this.NieprawidlowyTulow.Location = new System.Drawing.Point(208, 2);
 			this.NieprawidlowyTulow.MaxLength = 1000;
 			this.NieprawidlowyTulow.Name = "NieprawidlowyTulow";
-			this.NieprawidlowyTulow.Size = new System.Drawing.Size(320, 20);
+			this.NieprawidlowyTulow.Size = new System.Drawing.Size(288, 20);
 			this.NieprawidlowyTulow.TabIndex = 2;
 			// 
 			// checkBoxKonczyny
@@ -841,16 +841,16 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.radioKonczynyOk.Checked = true;
 			this.radioKonczynyOk.Location = new System.Drawing.Point(0, 0);
 			this.radioKonczynyOk.Name = "radioKonczynyOk";
-			this.radioKonczynyOk.Size = new System.Drawing.Size(80, 24);
+			this.radioKonczynyOk.Size = new System.Drawing.Size(96, 24);
 			this.radioKonczynyOk.TabIndex = 0;
 			this.radioKonczynyOk.TabStop = true;
 			this.radioKonczynyOk.Text = "prawidłowy";
 			// 
 			// radioKonczynyBad
 			// 
-			this.radioKonczynyBad.Location = new System.Drawing.Point(80, 0);
+			this.radioKonczynyBad.Location = new System.Drawing.Point(96, 0);
 			this.radioKonczynyBad.Name = "radioKonczynyBad";
-			this.radioKonczynyBad.Size = new System.Drawing.Size(96, 24);
+			this.radioKonczynyBad.Size = new System.Drawing.Size(112, 24);
 			this.radioKonczynyBad.TabIndex = 1;
 			this.radioKonczynyBad.Text = "nieprawidłowy";
 			this.radioKonczynyBad.CheckedChanged += new System.EventHandler(this.radio_CheckedChanged);
@@ -858,10 +858,10 @@ namespace Lormebex.Ciaza.Ciaza11
 			// NieprawidloweKonczyny
 			// 
 			this.NieprawidloweKonczyny.Enabled = false;
-			this.NieprawidloweKonczyny.Location = new System.Drawing.Point(176, 2);
+			this.NieprawidloweKonczyny.Location = new System.Drawing.Point(208, 2);
 			this.NieprawidloweKonczyny.MaxLength = 1000;
 			this.NieprawidloweKonczyny.Name = "NieprawidloweKonczyny";
-			this.NieprawidloweKonczyny.Size = new System.Drawing.Size(320, 20);
+			this.NieprawidloweKonczyny.Size = new System.Drawing.Size(288, 20);
 			this.NieprawidloweKonczyny.TabIndex = 2;
 			// 
 			// KoszNosowaCheck

@@ -6,11 +6,11 @@ namespace Lormebex.Common
 {
 	public class ItemSelector : System.Windows.Forms.UserControl
 	{
-		private System.Windows.Forms.Button LeftButton;
+		private System.Windows.Forms.Label LeftButton;
 		private System.Windows.Forms.Label ItemLabel;
-		private System.Windows.Forms.Button RightButton;
-		private System.Windows.Forms.Button PlusButton;
-		private System.Windows.Forms.Button MinusButton;
+		private System.Windows.Forms.Label RightButton;
+		private System.Windows.Forms.Label PlusButton;
+		private System.Windows.Forms.Label MinusButton;
 
 		private bool allowAddrRemove = true;
 		private Control childControl;
@@ -30,19 +30,22 @@ namespace Lormebex.Common
 
 		private void InitializeComponent()
 		{
-			this.LeftButton = new System.Windows.Forms.Button();
+			this.LeftButton = new System.Windows.Forms.Label();
 			this.ItemLabel = new System.Windows.Forms.Label();
-			this.RightButton = new System.Windows.Forms.Button();
-			this.PlusButton = new System.Windows.Forms.Button();
-			this.MinusButton = new System.Windows.Forms.Button();
+			this.RightButton = new System.Windows.Forms.Label();
+			this.PlusButton = new System.Windows.Forms.Label();
+			this.MinusButton = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// LeftButton
 			// 
+			this.LeftButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.LeftButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.LeftButton.Location = new System.Drawing.Point(0, 0);
 			this.LeftButton.Name = "LeftButton";
 			this.LeftButton.Size = new System.Drawing.Size(24, 16);
 			this.LeftButton.TabIndex = 0;
+			this.LeftButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.LeftButton.Text = "<";
 			this.LeftButton.Click += new System.EventHandler(this.LeftButton_Click);
 			// 
@@ -56,28 +59,37 @@ namespace Lormebex.Common
 			// 
 			// RightButton
 			// 
+			this.RightButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.RightButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.RightButton.Location = new System.Drawing.Point(160, 0);
 			this.RightButton.Name = "RightButton";
 			this.RightButton.Size = new System.Drawing.Size(24, 16);
 			this.RightButton.TabIndex = 2;
+			this.RightButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.RightButton.Text = ">";
 			this.RightButton.Click += new System.EventHandler(this.RightButton_Click);
 			// 
 			// PlusButton
 			// 
+			this.PlusButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.PlusButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.PlusButton.Location = new System.Drawing.Point(184, 0);
 			this.PlusButton.Name = "PlusButton";
 			this.PlusButton.Size = new System.Drawing.Size(24, 16);
 			this.PlusButton.TabIndex = 3;
+			this.PlusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.PlusButton.Text = "+";
 			this.PlusButton.Click += new System.EventHandler(this.PlusButton_Click);
 			// 
 			// MinusButton
 			// 
+			this.MinusButton.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.MinusButton.Cursor = System.Windows.Forms.Cursors.Hand;
 			this.MinusButton.Location = new System.Drawing.Point(208, 0);
 			this.MinusButton.Name = "MinusButton";
 			this.MinusButton.Size = new System.Drawing.Size(24, 16);
 			this.MinusButton.TabIndex = 4;
+			this.MinusButton.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.MinusButton.Text = "-";
 			this.MinusButton.Click += new System.EventHandler(this.MinusButton_Click);
 			// 
@@ -209,7 +221,7 @@ namespace Lormebex.Common
 			ShowAll(currentItem + 1);
 		}
 
-		private void PlusButton_Click(object sender, EventArgs e)
+		public void PlusButton_Click(object sender, EventArgs e)
 		{
 			if(dataList == null || dataList.Count >= upBorder)
 				return;
@@ -218,7 +230,7 @@ namespace Lormebex.Common
 			ShowAll(dataList.Count);
 		}
 
-		private void MinusButton_Click(object sender, EventArgs e)
+		public void MinusButton_Click(object sender, EventArgs e)
 		{
 			if(dataList == null || dataList.Count <= 1)
 				return;

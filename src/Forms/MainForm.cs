@@ -35,6 +35,7 @@ namespace Lormebex.Forms
 				this.TabControl.TabPages.Add(tab);
 			}
 			this.CiazaMnogaCheck.Checked = ((CiazaDataModule)module.Data).IsCiazaMnoga();
+			module.SetProperty("ciaza_mnoga", this.CiazaMnogaCheck.Checked);
 			this.TabControl.SelectedIndexChanged += new System.EventHandler(this.TabControl_SelectedIndexChanged);
 			this.CiazaMnogaCheck.CheckedChanged += new System.EventHandler(this.CiazaMnogaCheck_CheckedChanged);
 		}
@@ -51,7 +52,7 @@ namespace Lormebex.Forms
 			this.TabControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.TabControl.Location = new System.Drawing.Point(0, 32);
 			this.TabControl.Name = "TabControl";
-			this.TabControl.Size = new System.Drawing.Size(700, 568);
+			this.TabControl.Size = new System.Drawing.Size(780, 608);
 			this.TabControl.TabIndex = 2;
 			// 
 			// CiazaMnogaCheck
@@ -67,7 +68,7 @@ namespace Lormebex.Forms
 			// PodgladButton
 			// 
 			this.PodgladButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.PodgladButton.Location = new System.Drawing.Point(576, 4);
+			this.PodgladButton.Location = new System.Drawing.Point(656, 4);
 			this.PodgladButton.Name = "PodgladButton";
 			this.PodgladButton.Size = new System.Drawing.Size(116, 24);
 			this.PodgladButton.TabIndex = 1;
@@ -76,7 +77,7 @@ namespace Lormebex.Forms
 			// 
 			// MainForm
 			// 
-			this.ClientSize = new System.Drawing.Size(700, 600);
+			this.ClientSize = new System.Drawing.Size(780, 640);
 			this.Controls.Add(this.TabControl);
 			this.Controls.Add(this.CiazaMnogaCheck);
 			this.Controls.Add(this.PodgladButton);
@@ -108,14 +109,7 @@ namespace Lormebex.Forms
 			preview.Document = document;
 			preview.Width = 800;
 			preview.Height = 700;
-			try
-			{
-				preview.ShowDialog(this);
-			}
-			catch(InvalidPrinterException ex)
-			{
-				MessageBox.Show(this, ex.Message, "Brak drukarki", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-			}
+			preview.ShowDialog(this);
 		}
 
 		public static void SetDodDane(AbstractDataModule data, Control control)

@@ -27,14 +27,6 @@ namespace Lormebex.Tests
 			Application.DoEvents();
 		}
 
-		public static Button Przycisk(Control selector, string tekst)
-		{
-			foreach(Control c in selector.Controls)
-				if(c is Button && c.Text == tekst)
-					return (Button)c;
-			return null;
-		}
-
 		public void Dispose()
 		{
 			Form.Close();

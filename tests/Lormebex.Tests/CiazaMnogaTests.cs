@@ -19,7 +19,7 @@ namespace Lormebex.Tests
 				Assert.True(page.ZarodekSelector.Visible && page.KosmowkaSelector.Visible && page.LambdaPanel.Visible);
 				Assert.True(b.Ctrl.Page5.Zarodek2Selector.Enabled);
 				page.CRL.Text = "55";
-				Badanie.Przycisk(page.ZarodekSelector, "+").PerformClick();
+				page.ZarodekSelector.PlusButton_Click(null, null);
 				page.CRL.Text = "60";
 				b.Ctrl.Page5.RadioJamyBad.Checked = true;
 
@@ -49,17 +49,17 @@ namespace Lormebex.Tests
 				ItemSelector sel = b.Ctrl.Page3.ZarodekSelector;
 				DataList zarodki = (DataList)b.Module.Data[Ciaza11DataModule.ZARODKI_KEY];
 				b.Ctrl.Page3.CRL.Text = "55";
-				Badanie.Przycisk(sel, "+").PerformClick();
+				sel.PlusButton_Click(null, null);
 				b.Ctrl.Page3.CRL.Text = "60";
-				Badanie.Przycisk(sel, "-").PerformClick();
+				sel.MinusButton_Click(null, null);
 				Assert.Equal(1, zarodki.Count);
 				Assert.Equal("55", b.Ctrl.Page3.CRL.Text);
-				Badanie.Przycisk(sel, "-").PerformClick();
+				sel.MinusButton_Click(null, null);
 				Assert.Equal(1, zarodki.Count);
 
 				sel.UpBorder = 2;
-				Badanie.Przycisk(sel, "+").PerformClick();
-				Badanie.Przycisk(sel, "+").PerformClick();
+				sel.PlusButton_Click(null, null);
+				sel.PlusButton_Click(null, null);
 				Assert.Equal(2, zarodki.Count);
 				Assert.Equal(2, b.Ctrl.Page5.Zarodek2Selector.MaxItems);
 			}
