@@ -34,6 +34,12 @@ namespace Lormebex.Tests
 				Assert.Equal("60", page.CRL.Text);
 				Assert.True(b.Ctrl.Page5.RadioJamyBad.Checked);
 
+				b.Module.GetData();
+				string raport = b.Module.Data.FillRender(new Lormebex.Printing.Render()).ToString();
+				Assert.Contains("Ocena zarodków", raport);
+				int pierwszy = raport.IndexOf("CRL = 55");
+				Assert.True(pierwszy >= 0 && pierwszy < raport.IndexOf("CRL = 60"));
+
 				b.Form.CiazaMnogaCheck.Checked = false;
 				Assert.False(page.ZarodekSelector.Visible);
 			}

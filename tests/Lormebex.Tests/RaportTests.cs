@@ -19,6 +19,7 @@ namespace Lormebex.Tests
 				c.Page2.Komentarz.Text = "Komentarz macicy";
 				c.Page3.CRL.Text = "60";
 				c.Page3.NT.Text = "1.5";
+				c.Page3.KoszNosowaCheck.Checked = true;
 				c.Page4.PrzeplywyCheck.Checked = true;
 				c.Page4.PrzeplywyPlodu.PepowinaPI.Text = "1.1";
 				c.Page4.UKM.Text = "bez poszerzenia";
@@ -27,7 +28,7 @@ namespace Lormebex.Tests
 				b.Module.GetData();
 
 				string raport = b.Module.Data.FillRender(new Render()).ToString();
-				string[] czesci = {"Ciąża - 11-14 tygodni", "1986", "Komentarz macicy", "Ocena zarodka", "12 tyg. 2 dni", "Przezierność karku (NT): 1.5",
+				string[] czesci = {"Ciąża - 11-14 tygodni", "1986", "Komentarz macicy", "Ocena zarodka", "12 tyg. 2 dni", "Przezierność karku (NT): 1.5", "Kość nosowa: widoczna",
 					"Lokalizacja kosmówki", "Jajnik", "Przepływy naczyniowe", "PI 1.1", "Ocena UKM nerek ciężarnej: bez poszerzenia",
 					"Wnioski", "Ciąża prawidłowa", "Badanie wykonał"};
 				int poprzednia = -1;
