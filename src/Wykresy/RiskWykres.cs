@@ -19,7 +19,12 @@ namespace Lormebex.Wykresy
 			this.opisX = "Długość szyjki macicy [mm]";
 			this.opisY = "Ryzyko [%]";
 			this.tytul = "Ryzyko porodu do 32. tyg. względem długości szyjki";
-			DodajKrzywa("", new PointF(0F, 78F), new PointF(5F, 78F), new PointF(15F, 4F), new PointF(50F, 0.5F), new PointF(60F, 0.5F));
+			PointF[] krzywa = new PointF[DLUGOSC.Length + 2];
+			krzywa[0] = new PointF((float)this.minX, (float)RYZYKO[0]);
+			for (int i = 0; i < DLUGOSC.Length; i++)
+				krzywa[i + 1] = new PointF((float)DLUGOSC[i], (float)RYZYKO[i]);
+			krzywa[krzywa.Length - 1] = new PointF((float)this.maxX, (float)RYZYKO[RYZYKO.Length - 1]);
+			DodajKrzywa("", krzywa);
 		}
 
 		public double getVal(double length)
