@@ -614,12 +614,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_JAMA4_KEY);
 				if (value==1)
 					render.Write("prawidłowy");
-				else if (!EmptyVal(TEXT_JAMA_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_JAMA_KEY));
+					if (!EmptyVal(TEXT_JAMA_KEY))
+						render.Write(" - " + GetString(TEXT_JAMA_KEY));
 				}	
 				render.Write(". ");
 			}
@@ -630,12 +631,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_NAPLYW_KEY);
 				if (value==1)
 					render.Write("prawidłowy");
-				else if (!EmptyVal(TEXT_NAPLYW_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_NAPLYW_KEY));
+					if (!EmptyVal(TEXT_NAPLYW_KEY))
+						render.Write(" - " + GetString(TEXT_NAPLYW_KEY));
 				}	
 				render.Write(". ");
 			}
@@ -646,12 +648,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_LODPLYW_KEY);
 				if (value==1)
 					render.Write("prawidłowy");
-				else if (!EmptyVal(TEXT_LODPLYW_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_LODPLYW_KEY));
+					if (!EmptyVal(TEXT_LODPLYW_KEY))
+						render.Write(" - " + GetString(TEXT_LODPLYW_KEY));
 				}	
 				render.Write(". ");
 			}
@@ -662,12 +665,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_PODPLYW_KEY);
 				if (value==1)
 					render.Write("prawidłowy");
-				else if (!EmptyVal(TEXT_PODPLYW_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_PODPLYW_KEY));
+					if (!EmptyVal(TEXT_PODPLYW_KEY))
+						render.Write(" - " + GetString(TEXT_PODPLYW_KEY));
 				}	
 				render.Write(". ");
 			}
@@ -678,12 +682,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_ZASTAWKA3_KEY);
 				if (value==1)
 					render.Write("bez cech niedomykalności");
-				else if (!EmptyVal(TEXT_ZASTAWKA3_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_ZASTAWKA3_KEY));
+					if (!EmptyVal(TEXT_ZASTAWKA3_KEY))
+						render.Write(" - " + GetString(TEXT_ZASTAWKA3_KEY));
 				}	
 				render.Write(". ");
 			}
@@ -694,12 +699,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_ZASTAWKAMITRALNA_KEY);
 				if (value==1)
 					render.Write("bez cech niedomykalności");
-				else if (!EmptyVal(TEXT_ZAST_MITR_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_ZAST_MITR_KEY));
+					if (!EmptyVal(TEXT_ZAST_MITR_KEY))
+						render.Write(" - " + GetString(TEXT_ZAST_MITR_KEY));
 				}	
 				render.Write(". ");
 			}
@@ -710,12 +716,13 @@ namespace Lormebex.Ciaza.Ciaza11
 				value=GetInt(RADIO_LUK_KEY);
 				if (value==1)
 					render.Write("prawidłowy");
-				else if (!EmptyVal(TEXT_LUK_KEY))
+				else
 				{
 					render.Font(Render.DefaultUnderlineFont);
 					render.Write("nieprawidłowy");
 					render.Font(Render.DefaultFont);
-					render.Write(" - " + GetString(TEXT_LUK_KEY));
+					if (!EmptyVal(TEXT_LUK_KEY))
+						render.Write(" - " + GetString(TEXT_LUK_KEY));
 				}	
 
 				render.Write(". ");

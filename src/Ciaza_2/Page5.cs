@@ -230,6 +230,7 @@ namespace Lormebex.Ciaza.Ciaza11
         	this.textZastawkaMitralna.AllowFloat = true;
         	this.textZastawkaMitralna.BackColor = System.Drawing.SystemColors.Window;
         	this.textZastawkaMitralna.DefaultBgColor = System.Drawing.SystemColors.Window;
+        	this.textZastawkaMitralna.Enabled = false;
         	this.textZastawkaMitralna.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
         	this.textZastawkaMitralna.InvalidValueColor = System.Drawing.Color.Tomato;
         	this.textZastawkaMitralna.Location = new System.Drawing.Point(312, 16);
@@ -298,6 +299,7 @@ namespace Lormebex.Ciaza.Ciaza11
         	this.textzastawka3.AllowFloat = true;
         	this.textzastawka3.BackColor = System.Drawing.SystemColors.Window;
         	this.textzastawka3.DefaultBgColor = System.Drawing.SystemColors.Window;
+        	this.textzastawka3.Enabled = false;
         	this.textzastawka3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
         	this.textzastawka3.InvalidValueColor = System.Drawing.Color.Tomato;
         	this.textzastawka3.Location = new System.Drawing.Point(312, 16);

@@ -110,6 +110,8 @@ namespace Lormebex.Forms
 			preview.Width = 800;
 			preview.Height = 700;
 			preview.ShowDialog(this);
+			preview.Dispose();
+			document.Dispose();
 		}
 
 		public static void SetDodDane(AbstractDataModule data, Control control)

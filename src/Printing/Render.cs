@@ -185,6 +185,7 @@ namespace Lormebex.Printing
 					this.pozycja = 0;
 				}
 			}
+			format.Dispose();
 			if (!e.HasMorePages)
 				BeginPrint(sender, null);
 		}

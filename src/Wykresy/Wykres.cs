@@ -206,6 +206,8 @@ namespace Lormebex.Wykresy
 			}
 			font.Dispose();
 			fontTytulu.Dispose();
+			srodek.Dispose();
+			prawo.Dispose();
 			g.Restore(stan);
 		}
 	}

@@ -24,6 +24,8 @@ namespace Lormebex.Tests
 				c.Page4.PrzeplywyPlodu.PepowinaPI.Text = "1.1";
 				c.Page4.UKM.Text = "bez poszerzenia";
 				c.Page6.NTCheckBox.Checked = true;
+				c.Page5.CheckBox4jamy.Checked = true;
+				c.Page5.RadioJamyBad.Checked = true;
 				c.PageSuma.Wnioski.Text = "Ciąża prawidłowa";
 				b.Module.GetData();
 
@@ -38,6 +40,7 @@ namespace Lormebex.Tests
 					Assert.True(i > poprzednia, czesc + " w:\n" + raport);
 					poprzednia = i;
 				}
+				Assert.Contains("obraz 4 jam: nieprawidłowy. ", raport);
 				Assert.DoesNotContain("Ocena szyjki macicy", raport);
 				Assert.DoesNotContain("Objaw lambda", raport);
 				Assert.DoesNotContain("Inne uwagi", raport);

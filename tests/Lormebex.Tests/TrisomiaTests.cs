@@ -51,6 +51,8 @@ namespace Lormebex.Tests
 				Assert.Equal("1/97", page.textMAhh.Text);
 				Assert.Equal("1/153", page.textMANTsn.Text);
 
+				b.Ctrl.Page3.NT.Text = ".";
+				Assert.Equal("", page.textMANTsn.Text);
 				b.Ctrl.Page3.NT.Text = "";
 				Assert.Equal("", page.textMANTsn.Text);
 				Assert.Equal("", page.textMANThh.Text);

@@ -27,6 +27,8 @@ namespace Lormebex.Tests
 
 				b.Ctrl.Page4.DlugoscSzyjki.Text = "15";
 				Assert.Equal(new object[] {new PointF(15f, 4f)}, b.Ctrl.Page6.WykresRisk.Points.ToArray());
+				b.Ctrl.Page4.DlugoscSzyjki.Text = ".";
+				Assert.Equal(new object[] {new PointF(15f, 4f)}, b.Ctrl.Page6.WykresRisk.Points.ToArray());
 			}
 		}
 

@@ -155,8 +155,8 @@ namespace Lormebex.Ciaza.Ciaza11 {
 
 		private void DlugoscSzyjki_TextChanged(object sender, EventArgs e) {
 			string sDlugosc = Page4.DlugoscSzyjki.Text;
-			if(!sDlugosc.Equals("")) {
-				double dlugosc = double.Parse(sDlugosc, CultureInfo.InvariantCulture );
+			double dlugosc;
+			if(double.TryParse(sDlugosc, NumberStyles.Float, CultureInfo.InvariantCulture, out dlugosc)) {
 				double ryzyko = Page6.WykresRisk.getVal(dlugosc);
 				Page6.WykresRisk.ClearPoints();
 				Page6.WykresRisk.InsertPoint(new PointF((float)dlugosc,(float)ryzyko), "Ryzyko", 0);
@@ -245,10 +245,8 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			string sCRL = Page7.CRL.Text;
 			string sNT = Page7.NT.Text;
 
-			if(!sNT.Equals("") && !sCRL.Equals("")) {
-			
-				double crl = double.Parse(sCRL, CultureInfo.InvariantCulture );
-				double nt = double.Parse(sNT, CultureInfo.InvariantCulture );
+			double crl, nt;
+			if(double.TryParse(sNT, NumberStyles.Float, CultureInfo.InvariantCulture, out nt) && double.TryParse(sCRL, NumberStyles.Float, CultureInfo.InvariantCulture, out crl)) {
 
 				double riskNT = Util.calcNT(crl,nt);
 

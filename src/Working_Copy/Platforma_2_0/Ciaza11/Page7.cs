@@ -500,6 +500,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				AboutTri about = new AboutTri();
 				about.ShowDialog();
 				Firma.KomunikatTrisomia = !about.checkBox1.Checked;
+				about.Dispose();
 			}
 		}
 
