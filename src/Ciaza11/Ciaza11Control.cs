@@ -51,8 +51,8 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			Page7.Load += new EventHandler(Page7_Load);
 			Page3.CRL.TextChanged += new EventHandler(CRL_TextChanged);
 			Page3.NT.TextChanged += new EventHandler(NT_TextChanged);
-			Page3.radioButton4.CheckedChanged += new EventHandler(radioButton4_CheckedChanged);
-			Page3.KoszNosowaCheck.CheckedChanged += new EventHandler(KoszNosowaCheck_CheckedChanged);
+			Page3.radioNosowaOk.CheckedChanged += new EventHandler(radioNosowaOk_CheckedChanged);
+			Page3.KoscNosowaCheck.CheckedChanged += new EventHandler(KoszNosowaCheck_CheckedChanged);
 			Page7.CheckBoxTrisWywiad.CheckedChanged += new EventHandler(CheckBoxTrisWywiad_CheckedChanged);
 
 			Page3.ZarodekSelector.NextSelector = Page5.Zarodek2Selector;
@@ -60,12 +60,12 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			Page7.ZarodekSelector.NextSelector = Page3.ZarodekSelector;
 			
 			
-			Page3.checkBox16.CheckedChanged += new EventHandler(CRL_TextChanged);
-			Page3.checkBox18.CheckedChanged += new EventHandler(CRL_TextChanged);
-			Page3.checkBox20.CheckedChanged += new EventHandler(CRL_TextChanged);
-			Page3.checkBox22.CheckedChanged += new EventHandler(CRL_TextChanged);
-			Page3.checkBox23.CheckedChanged += new EventHandler(CRL_TextChanged);
-			Page3.checkBox24.CheckedChanged += new EventHandler(CRL_TextChanged);
+			Page3.checkBoxCRLRobinson.CheckedChanged += new EventHandler(CRL_TextChanged);
+			Page3.checkBoxCRLHadlock.CheckedChanged += new EventHandler(CRL_TextChanged);
+			Page3.checkBoxCRLVerburg.CheckedChanged += new EventHandler(CRL_TextChanged);
+			Page3.checkBoxCRLIntergrowth.CheckedChanged += new EventHandler(CRL_TextChanged);
+			Page3.checkBoxCRLSahota.CheckedChanged += new EventHandler(CRL_TextChanged);
+			Page3.checkBoxCRLMcLennan.CheckedChanged += new EventHandler(CRL_TextChanged);
 
 			Page1.WiekCiazowy.TextChanged += new EventHandler(CRL_TextChanged);
 		}
@@ -279,14 +279,14 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			calcMANTNB();
 		}
 
-		private void radioButton4_CheckedChanged(object sender, EventArgs e) {
+		private void radioNosowaOk_CheckedChanged(object sender, EventArgs e) {
 			calcMANTNB();
 		}
 
 		public void calcMANTNB() {
-			bool nasal = Page3.radioButton4.Checked;
+			bool nasal = Page3.radioNosowaOk.Checked;
 			double val = RiskMANTsn;
-			if(!this.Page3.KoszNosowaCheck.Checked || val < 0) {
+			if(!this.Page3.KoscNosowaCheck.Checked || val < 0) {
 				Page7.textMANTNBsn.Text = "";
 				riskMANTNBsn = -1;
 				calcMANTNBhh();
@@ -306,9 +306,9 @@ namespace Lormebex.Ciaza.Ciaza11 {
 		}
 
 		public void calcMANTNBhh() {
-			bool nasal = Page3.radioButton4.Checked;
+			bool nasal = Page3.radioNosowaOk.Checked;
 			double val = RiskMANThh;
-			if(!this.Page3.KoszNosowaCheck.Checked || val < 0) {
+			if(!this.Page3.KoscNosowaCheck.Checked || val < 0) {
 				Page7.textMANTNBhh.Text = "";
 				riskMANTNBhh = -1;
 				return;
@@ -371,8 +371,8 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			calcMANTNB();
 
 			Point sum = FunHelp.sumaWeek(Page3.CRLPanel);
-			int tygod  = sum.X;
-			if(Page1.NaegelTermin.Text.Equals("") || tygod == 0) {				
+			int sumaDni  = sum.X;
+			if(Page1.NaegelTermin.Text.Equals("") || sumaDni == 0) {				
 				Page3.TerminCRL.Text = "";
 				return;
 			}
@@ -383,7 +383,7 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			}
 
 			int currentWiekDays = currentWiek.X*7 + currentWiek.Y;
-			currentWiekDays = tygod / sum.Y - currentWiekDays;
+			currentWiekDays = sumaDni / sum.Y - currentWiekDays;
 
 			DateTime naegel = Convert.ToDateTime(Page1.NaegelTermin.Text);
 

@@ -66,9 +66,9 @@ namespace Lormebex.Ciaza.Ciaza11
 
 			this[ZARODKI_KEY] = new DataList(typeof(ZarodekDataModule), 1,this);
 
-			JajnikiDataModule jest = new JajnikiDataModule();
-			jest.Initialize();
-			this[JAJNIKI_KEY] = jest;
+			JajnikiDataModule jajniki = new JajnikiDataModule();
+			jajniki.Initialize();
+			this[JAJNIKI_KEY] = jajniki;
 
 			this[KOSMOWKI_KEY] = new DataList(typeof(KosmowkaDataModule), 1,this);
 
@@ -435,15 +435,14 @@ namespace Lormebex.Ciaza.Ciaza11
 			render.NewLine();
 
 
-			System.Collections.ArrayList ar = new System.Collections.ArrayList();
+			System.Collections.ArrayList wykresy = new System.Collections.ArrayList();
 
 			if (GetBool(WYKRES_KEY))
 			{
-				DataList zz = (DataList)data[ZARODKI_KEY];
 				NTWykres wykres = new NTWykres(0.5, 0.25);
-				zz.SetWykres(wykres, ZarodekDataModule.CRL_KEY, ZarodekDataModule.NT_KEY, "Zarodek");
+				zarodki.SetWykres(wykres, ZarodekDataModule.CRL_KEY, ZarodekDataModule.NT_KEY, "Zarodek");
 				wykres.Druk();
-				ar.Add(wykres);
+				wykresy.Add(wykres);
 			}
 
 			if (GetBool(WYKRES_KEY2))
@@ -454,23 +453,23 @@ namespace Lormebex.Ciaza.Ciaza11
 				double val = oWykres.getVal(d);
 				oWykres.InsertPoint(new System.Drawing.PointF((float)d, (float)val), "Ryzyko", 0);				
 				oWykres.Druk();
-				ar.Add(oWykres);
+				wykresy.Add(oWykres);
 			}
 
 			if (GetBool(WYKRES_KEY4))
 			{
 				FHRWykres wykres = new FHRWykres(0.5, 0.25);
-				((DataList)data[ZARODKI_KEY]).SetWykres(wykres, ZarodekDataModule.CRL_KEY, ZarodekDataModule.ASP_WARTOSC_KEY, "Zarodek");
+				zarodki.SetWykres(wykres, ZarodekDataModule.CRL_KEY, ZarodekDataModule.ASP_WARTOSC_KEY, "Zarodek");
 				wykres.Druk();
-				ar.Add(wykres);
+				wykresy.Add(wykres);
 			}
 
-			for(int i = 0; i < ar.Count; i+=2)
+			for(int i = 0; i < wykresy.Count; i+=2)
 			{
-				Lormebex.Wykresy.Wykres wykres1 = (Lormebex.Wykresy.Wykres)ar[i];
-				Lormebex.Wykresy.Wykres wykres2 = null;
-				if (i+1 < ar.Count)
-					wykres2 = (Lormebex.Wykresy.Wykres)ar[i+1];
+				Wykres wykres1 = (Wykres)wykresy[i];
+				Wykres wykres2 = null;
+				if (i+1 < wykresy.Count)
+					wykres2 = (Wykres)wykresy[i+1];
 
 				DwaWykresy dwaWykresy = new DwaWykresy(wykres1,wykres2);
 				render.Custom(new CustomDraw(dwaWykresy.Draw));

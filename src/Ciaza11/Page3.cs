@@ -20,12 +20,12 @@ namespace Lormebex.Ciaza.Ciaza11
 		public Lormebex.Common.NumericTextBox PSPD_dlug_pm;
 		public Lormebex.Common.NumericTextBox PSPD_falaA_ujemna;
 		public System.Windows.Forms.Panel CRLPanel;
-		public System.Windows.Forms.CheckBox checkBox16;
-		public System.Windows.Forms.CheckBox checkBox18;
-		public System.Windows.Forms.CheckBox checkBox20;
-		public System.Windows.Forms.CheckBox checkBox22;
-		public System.Windows.Forms.CheckBox checkBox23;
-		public System.Windows.Forms.CheckBox checkBox24;
+		public System.Windows.Forms.CheckBox checkBoxCRLRobinson;
+		public System.Windows.Forms.CheckBox checkBoxCRLHadlock;
+		public System.Windows.Forms.CheckBox checkBoxCRLVerburg;
+		public System.Windows.Forms.CheckBox checkBoxCRLIntergrowth;
+		public System.Windows.Forms.CheckBox checkBoxCRLSahota;
+		public System.Windows.Forms.CheckBox checkBoxCRLMcLennan;
 		public System.Windows.Forms.TextBox TerminCRL;
 		public System.Windows.Forms.CheckBox checkBoxCRL;
 		public System.Windows.Forms.Panel BPDPanel;
@@ -43,9 +43,9 @@ namespace Lormebex.Ciaza.Ciaza11
 		public System.Windows.Forms.TextBox NieprawidlowyTulow;
 		public System.Windows.Forms.TextBox NieprawidloweKonczyny;
 		public System.Windows.Forms.TextBox Komentarz;
-		public System.Windows.Forms.CheckBox KoszNosowaCheck;
+		public System.Windows.Forms.CheckBox KoscNosowaCheck;
 		public System.Windows.Forms.Panel KoscNosowaPanel;
-		public System.Windows.Forms.RadioButton radioButton4;
+		public System.Windows.Forms.RadioButton radioNosowaOk;
 		public System.Windows.Forms.Panel PSPD_przeplywPanelRadio;
 		public System.Windows.Forms.TextBox PSPD_komentarz;
 		public Lormebex.Common.ItemSelector KosmowkaSelector;
@@ -140,12 +140,12 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.TerminCRL = new System.Windows.Forms.TextBox();
 			this.checkBoxCRL = new System.Windows.Forms.CheckBox();
 			this.CRLPanel = new System.Windows.Forms.Panel();
-			this.checkBox16 = new System.Windows.Forms.CheckBox();
-			this.checkBox18 = new System.Windows.Forms.CheckBox();
-			this.checkBox20 = new System.Windows.Forms.CheckBox();
-			this.checkBox22 = new System.Windows.Forms.CheckBox();
-			this.checkBox23 = new System.Windows.Forms.CheckBox();
-			this.checkBox24 = new System.Windows.Forms.CheckBox();
+			this.checkBoxCRLRobinson = new System.Windows.Forms.CheckBox();
+			this.checkBoxCRLHadlock = new System.Windows.Forms.CheckBox();
+			this.checkBoxCRLVerburg = new System.Windows.Forms.CheckBox();
+			this.checkBoxCRLIntergrowth = new System.Windows.Forms.CheckBox();
+			this.checkBoxCRLSahota = new System.Windows.Forms.CheckBox();
+			this.checkBoxCRLMcLennan = new System.Windows.Forms.CheckBox();
 			this.labelBPD = new System.Windows.Forms.Label();
 			this.BPD = new Lormebex.Common.NumericTextBox();
 			this.labelBPDmm = new System.Windows.Forms.Label();
@@ -184,9 +184,9 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.radioKonczynyOk = new System.Windows.Forms.RadioButton();
 			this.radioKonczynyBad = new System.Windows.Forms.RadioButton();
 			this.NieprawidloweKonczyny = new System.Windows.Forms.TextBox();
-			this.KoszNosowaCheck = new System.Windows.Forms.CheckBox();
+			this.KoscNosowaCheck = new System.Windows.Forms.CheckBox();
 			this.KoscNosowaPanel = new System.Windows.Forms.Panel();
-			this.radioButton4 = new System.Windows.Forms.RadioButton();
+			this.radioNosowaOk = new System.Windows.Forms.RadioButton();
 			this.radioNosowaBad = new System.Windows.Forms.RadioButton();
 			this.KoscNosowaDlugosc = new Lormebex.Common.NumericTextBox();
 			this.labelNosowamm = new System.Windows.Forms.Label();
@@ -383,12 +383,12 @@ namespace Lormebex.Ciaza.Ciaza11
 			// 
 			// CRLPanel
 			// 
-			this.CRLPanel.Controls.Add(this.checkBox16);
-			this.CRLPanel.Controls.Add(this.checkBox18);
-			this.CRLPanel.Controls.Add(this.checkBox20);
-			this.CRLPanel.Controls.Add(this.checkBox22);
-			this.CRLPanel.Controls.Add(this.checkBox23);
-			this.CRLPanel.Controls.Add(this.checkBox24);
+			this.CRLPanel.Controls.Add(this.checkBoxCRLRobinson);
+			this.CRLPanel.Controls.Add(this.checkBoxCRLHadlock);
+			this.CRLPanel.Controls.Add(this.checkBoxCRLVerburg);
+			this.CRLPanel.Controls.Add(this.checkBoxCRLIntergrowth);
+			this.CRLPanel.Controls.Add(this.checkBoxCRLSahota);
+			this.CRLPanel.Controls.Add(this.checkBoxCRLMcLennan);
 			this.CRLPanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
 			this.CRLPanel.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.CRLPanel.Location = new System.Drawing.Point(8, 44);
@@ -396,53 +396,53 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.CRLPanel.Size = new System.Drawing.Size(640, 48);
 			this.CRLPanel.TabIndex = 9;
 			// 
-			// checkBox16
+			// checkBoxCRLRobinson
 			// 
-			this.checkBox16.Location = new System.Drawing.Point(0, 0);
-			this.checkBox16.Name = "checkBox16";
-			this.checkBox16.Size = new System.Drawing.Size(208, 24);
-			this.checkBox16.TabIndex = 0;
-			this.checkBox16.Text = "Robinson";
+			this.checkBoxCRLRobinson.Location = new System.Drawing.Point(0, 0);
+			this.checkBoxCRLRobinson.Name = "checkBoxCRLRobinson";
+			this.checkBoxCRLRobinson.Size = new System.Drawing.Size(208, 24);
+			this.checkBoxCRLRobinson.TabIndex = 0;
+			this.checkBoxCRLRobinson.Text = "Robinson";
 			// 
-			// checkBox18
+			// checkBoxCRLHadlock
 			// 
-			this.checkBox18.Location = new System.Drawing.Point(216, 0);
-			this.checkBox18.Name = "checkBox18";
-			this.checkBox18.Size = new System.Drawing.Size(208, 24);
-			this.checkBox18.TabIndex = 1;
-			this.checkBox18.Text = "Hadlock";
+			this.checkBoxCRLHadlock.Location = new System.Drawing.Point(216, 0);
+			this.checkBoxCRLHadlock.Name = "checkBoxCRLHadlock";
+			this.checkBoxCRLHadlock.Size = new System.Drawing.Size(208, 24);
+			this.checkBoxCRLHadlock.TabIndex = 1;
+			this.checkBoxCRLHadlock.Text = "Hadlock";
 			// 
-			// checkBox20
+			// checkBoxCRLVerburg
 			// 
-			this.checkBox20.Location = new System.Drawing.Point(432, 0);
-			this.checkBox20.Name = "checkBox20";
-			this.checkBox20.Size = new System.Drawing.Size(208, 24);
-			this.checkBox20.TabIndex = 2;
-			this.checkBox20.Text = "Verburg";
+			this.checkBoxCRLVerburg.Location = new System.Drawing.Point(432, 0);
+			this.checkBoxCRLVerburg.Name = "checkBoxCRLVerburg";
+			this.checkBoxCRLVerburg.Size = new System.Drawing.Size(208, 24);
+			this.checkBoxCRLVerburg.TabIndex = 2;
+			this.checkBoxCRLVerburg.Text = "Verburg";
 			// 
-			// checkBox22
+			// checkBoxCRLIntergrowth
 			// 
-			this.checkBox22.Location = new System.Drawing.Point(0, 24);
-			this.checkBox22.Name = "checkBox22";
-			this.checkBox22.Size = new System.Drawing.Size(208, 24);
-			this.checkBox22.TabIndex = 3;
-			this.checkBox22.Text = "INTERGROWTH-21st";
+			this.checkBoxCRLIntergrowth.Location = new System.Drawing.Point(0, 24);
+			this.checkBoxCRLIntergrowth.Name = "checkBoxCRLIntergrowth";
+			this.checkBoxCRLIntergrowth.Size = new System.Drawing.Size(208, 24);
+			this.checkBoxCRLIntergrowth.TabIndex = 3;
+			this.checkBoxCRLIntergrowth.Text = "INTERGROWTH-21st";
 			// 
-			// checkBox23
+			// checkBoxCRLSahota
 			// 
-			this.checkBox23.Location = new System.Drawing.Point(216, 24);
-			this.checkBox23.Name = "checkBox23";
-			this.checkBox23.Size = new System.Drawing.Size(208, 24);
-			this.checkBox23.TabIndex = 4;
-			this.checkBox23.Text = "Sahota";
+			this.checkBoxCRLSahota.Location = new System.Drawing.Point(216, 24);
+			this.checkBoxCRLSahota.Name = "checkBoxCRLSahota";
+			this.checkBoxCRLSahota.Size = new System.Drawing.Size(208, 24);
+			this.checkBoxCRLSahota.TabIndex = 4;
+			this.checkBoxCRLSahota.Text = "Sahota";
 			// 
-			// checkBox24
+			// checkBoxCRLMcLennan
 			// 
-			this.checkBox24.Location = new System.Drawing.Point(432, 24);
-			this.checkBox24.Name = "checkBox24";
-			this.checkBox24.Size = new System.Drawing.Size(208, 24);
-			this.checkBox24.TabIndex = 5;
-			this.checkBox24.Text = "McLennan";
+			this.checkBoxCRLMcLennan.Location = new System.Drawing.Point(432, 24);
+			this.checkBoxCRLMcLennan.Name = "checkBoxCRLMcLennan";
+			this.checkBoxCRLMcLennan.Size = new System.Drawing.Size(208, 24);
+			this.checkBoxCRLMcLennan.TabIndex = 5;
+			this.checkBoxCRLMcLennan.Text = "McLennan";
 			// 
 			// labelBPD
 			// 
@@ -586,7 +586,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.ZarodekGroup.Controls.Add(this.TulowGroup);
 			this.ZarodekGroup.Controls.Add(this.checkBoxKonczyny);
 			this.ZarodekGroup.Controls.Add(this.KonczynyGroup);
-			this.ZarodekGroup.Controls.Add(this.KoszNosowaCheck);
+			this.ZarodekGroup.Controls.Add(this.KoscNosowaCheck);
 			this.ZarodekGroup.Controls.Add(this.KoscNosowaPanel);
 			this.ZarodekGroup.Controls.Add(this.checkBoxSzczeka);
 			this.ZarodekGroup.Controls.Add(this.PSPD_dlug_ks);
@@ -864,19 +864,19 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.NieprawidloweKonczyny.Size = new System.Drawing.Size(288, 20);
 			this.NieprawidloweKonczyny.TabIndex = 2;
 			// 
-			// KoszNosowaCheck
+			// KoscNosowaCheck
 			// 
-			this.KoszNosowaCheck.ForeColor = System.Drawing.Color.Green;
-			this.KoszNosowaCheck.Location = new System.Drawing.Point(16, 160);
-			this.KoszNosowaCheck.Name = "KoszNosowaCheck";
-			this.KoszNosowaCheck.Size = new System.Drawing.Size(136, 24);
-			this.KoszNosowaCheck.TabIndex = 10;
-			this.KoszNosowaCheck.Text = "Kość nosowa";
-			this.KoszNosowaCheck.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
+			this.KoscNosowaCheck.ForeColor = System.Drawing.Color.Green;
+			this.KoscNosowaCheck.Location = new System.Drawing.Point(16, 160);
+			this.KoscNosowaCheck.Name = "KoscNosowaCheck";
+			this.KoscNosowaCheck.Size = new System.Drawing.Size(136, 24);
+			this.KoscNosowaCheck.TabIndex = 10;
+			this.KoscNosowaCheck.Text = "Kość nosowa";
+			this.KoscNosowaCheck.CheckedChanged += new System.EventHandler(this.checkBox_CheckedChanged);
 			// 
 			// KoscNosowaPanel
 			// 
-			this.KoscNosowaPanel.Controls.Add(this.radioButton4);
+			this.KoscNosowaPanel.Controls.Add(this.radioNosowaOk);
 			this.KoscNosowaPanel.Controls.Add(this.radioNosowaBad);
 			this.KoscNosowaPanel.Controls.Add(this.KoscNosowaDlugosc);
 			this.KoscNosowaPanel.Controls.Add(this.labelNosowamm);
@@ -888,16 +888,16 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.KoscNosowaPanel.Size = new System.Drawing.Size(496, 24);
 			this.KoscNosowaPanel.TabIndex = 11;
 			// 
-			// radioButton4
+			// radioNosowaOk
 			// 
-			this.radioButton4.Checked = true;
-			this.radioButton4.Location = new System.Drawing.Point(0, 0);
-			this.radioButton4.Name = "radioButton4";
-			this.radioButton4.Size = new System.Drawing.Size(80, 24);
-			this.radioButton4.TabIndex = 0;
-			this.radioButton4.TabStop = true;
-			this.radioButton4.Text = "widoczna";
-			this.radioButton4.CheckedChanged += new System.EventHandler(this.radio_CheckedChanged);
+			this.radioNosowaOk.Checked = true;
+			this.radioNosowaOk.Location = new System.Drawing.Point(0, 0);
+			this.radioNosowaOk.Name = "radioNosowaOk";
+			this.radioNosowaOk.Size = new System.Drawing.Size(80, 24);
+			this.radioNosowaOk.TabIndex = 0;
+			this.radioNosowaOk.TabStop = true;
+			this.radioNosowaOk.Text = "widoczna";
+			this.radioNosowaOk.CheckedChanged += new System.EventHandler(this.radio_CheckedChanged);
 			// 
 			// radioNosowaBad
 			// 
@@ -1264,7 +1264,7 @@ namespace Lormebex.Ciaza.Ciaza11
 		private void CRL_TextChanged(object sender, System.EventArgs e)
 		{
 			ArrayList wiek = FunHelp.ObliczCRL(CRL.DoubleValue);
-			CheckBox[] boxy = { checkBox16, checkBox18, checkBox20, checkBox22, checkBox23, checkBox24 };
+			CheckBox[] boxy = { checkBoxCRLRobinson, checkBoxCRLHadlock, checkBoxCRLVerburg, checkBoxCRLIntergrowth, checkBoxCRLSahota, checkBoxCRLMcLennan };
 			for(int i = 0; i < boxy.Length; i++)
 				boxy[i].Text = i < wiek.Count ? NAZWY_CRL[i] + " " + wiek[i] : NAZWY_CRL[i];
 		}
@@ -1275,7 +1275,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			GlowkaGroup.Enabled = checkBoxGlowka.Checked;
 			TulowGroup.Enabled = checkBoxTulow.Checked;
 			KonczynyGroup.Enabled = checkBoxKonczyny.Checked;
-			KoscNosowaPanel.Enabled = KoszNosowaCheck.Checked;
+			KoscNosowaPanel.Enabled = KoscNosowaCheck.Checked;
 			PSPD_dlug_ks.Enabled = checkBoxSzczeka.Checked;
 			PSPD_dlug_pm.Enabled = checkBoxPecherz.Checked;
 			PSPD_przeplywPanelRadio.Enabled = checkBoxDV.Checked;
@@ -1291,7 +1291,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			NieprawidlowaGlowka.Enabled = radioGlowkaBad.Checked;
 			NieprawidlowyTulow.Enabled = radioTulowBad.Checked;
 			NieprawidloweKonczyny.Enabled = radioKonczynyBad.Checked;
-			KoscNosowaDlugosc.Enabled = radioButton4.Checked;
+			KoscNosowaDlugosc.Enabled = radioNosowaOk.Checked;
 			InnaLambda.Enabled = radioLambdaInna.Checked;
 		}
 	}

@@ -13,7 +13,7 @@ namespace Lormebex.Ciaza.Ciaza11
 		public NTWykres WykresNT;
 		public RiskWykres WykresRisk;
 		public FHRWykres WykresFHR;
-		public System.Windows.Forms.CheckBox CheckBoxRyzykoTRisomi;
+		public System.Windows.Forms.CheckBox CheckBoxRyzykoTrisomii;
 		public System.Windows.Forms.CheckBox CheckBoxTrisWywiad;
 		public System.Windows.Forms.GroupBox GroupTrisomia;
 		private System.Windows.Forms.GroupBox groupBoxMANTNB;
@@ -72,7 +72,7 @@ namespace Lormebex.Ciaza.Ciaza11
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.CheckBoxRyzykoTRisomi = new System.Windows.Forms.CheckBox();
+			this.CheckBoxRyzykoTrisomii = new System.Windows.Forms.CheckBox();
 			this.GroupTrisomia = new System.Windows.Forms.GroupBox();
 			this.ZarodekSelector = new Lormebex.Common.ItemSelector();
 			this.CheckBoxTestMANTNBhh = new System.Windows.Forms.CheckBox();
@@ -111,16 +111,16 @@ namespace Lormebex.Ciaza.Ciaza11
 			this.groupBox6.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// CheckBoxRyzykoTRisomi
+			// CheckBoxRyzykoTrisomii
 			// 
-			this.CheckBoxRyzykoTRisomi.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.CheckBoxRyzykoTRisomi.ForeColor = System.Drawing.Color.Green;
-			this.CheckBoxRyzykoTRisomi.Location = new System.Drawing.Point(16, 0);
-			this.CheckBoxRyzykoTRisomi.Name = "CheckBoxRyzykoTRisomi";
-			this.CheckBoxRyzykoTRisomi.Size = new System.Drawing.Size(174, 24);
-			this.CheckBoxRyzykoTRisomi.TabIndex = 0;
-			this.CheckBoxRyzykoTRisomi.Text = "Ocena ryzyka Trisomii 21";
-			this.CheckBoxRyzykoTRisomi.CheckedChanged += new System.EventHandler(this.CheckBoxRyzykoTRisomi_CheckedChanged);
+			this.CheckBoxRyzykoTrisomii.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.CheckBoxRyzykoTrisomii.ForeColor = System.Drawing.Color.Green;
+			this.CheckBoxRyzykoTrisomii.Location = new System.Drawing.Point(16, 0);
+			this.CheckBoxRyzykoTrisomii.Name = "CheckBoxRyzykoTrisomii";
+			this.CheckBoxRyzykoTrisomii.Size = new System.Drawing.Size(174, 24);
+			this.CheckBoxRyzykoTrisomii.TabIndex = 0;
+			this.CheckBoxRyzykoTrisomii.Text = "Ocena ryzyka Trisomii 21";
+			this.CheckBoxRyzykoTrisomii.CheckedChanged += new System.EventHandler(this.CheckBoxRyzykoTrisomii_CheckedChanged);
 			// 
 			// GroupTrisomia
 			// 
@@ -469,7 +469,7 @@ namespace Lormebex.Ciaza.Ciaza11
 			// 
 			// Page7
 			// 
-			this.Controls.Add(this.CheckBoxRyzykoTRisomi);
+			this.Controls.Add(this.CheckBoxRyzykoTrisomii);
 			this.Controls.Add(this.GroupTrisomia);
 			this.Name = "Page7";
 			this.Size = new System.Drawing.Size(608, 296);
@@ -492,14 +492,14 @@ namespace Lormebex.Ciaza.Ciaza11
 		}
 		#endregion
 
-		private void CheckBoxRyzykoTRisomi_CheckedChanged(object sender, System.EventArgs e)
+		private void CheckBoxRyzykoTrisomii_CheckedChanged(object sender, System.EventArgs e)
 		{
-			GroupTrisomia.Enabled = CheckBoxRyzykoTRisomi.Checked;
-			if (Firma.KomunikatTrisomia && CheckBoxRyzykoTRisomi.Checked)
+			GroupTrisomia.Enabled = CheckBoxRyzykoTrisomii.Checked;
+			if (Firma.KomunikatTrisomia && CheckBoxRyzykoTrisomii.Checked)
 			{
 				AboutTri about = new AboutTri();
 				about.ShowDialog();
-				Firma.KomunikatTrisomia = !about.checkBox1.Checked;
+				Firma.KomunikatTrisomia = !about.checkBoxNiePokazuj.Checked;
 				about.Dispose();
 			}
 		}

@@ -73,7 +73,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				base[ PEPOWINA_SD_KEY ] = form.PepowinaSD.DoubleValue;
 				base[ SRODKOWA_PI_KEY ] = form.SrodkowaPI.DoubleValue;
 				base[ SRODKOWA_RI_KEY ] = form.SrodkowaRI.DoubleValue;
-				base[ SRODKOWA_SD_KEY ] = form.SrodkowaDS.DoubleValue;
+				base[ SRODKOWA_SD_KEY ] = form.SrodkowaSD.DoubleValue;
 				base[ CPP_KEY ] = form.CPP.Text;
 				base[ CPR_KEY ] = form.CPR.Text;
 				base[ ZYLA_KEY ] = base.GetRadioData(form);
@@ -98,7 +98,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				form.PepowinaSD.Text =  base.GetDouble(PEPOWINA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
 				form.SrodkowaPI.Text = base.GetDouble(SRODKOWA_PI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
 				form.SrodkowaRI.Text = base.GetDouble(SRODKOWA_RI_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
-				form.SrodkowaDS.Text = base.GetDouble(SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
+				form.SrodkowaSD.Text = base.GetDouble(SRODKOWA_SD_KEY).ToString(System.Globalization.CultureInfo.InvariantCulture);
 				form.CPP.Text = base.GetString(CPP_KEY);
 				form.CPR.Text = base.GetString(CPR_KEY);
 				base.SetRadioData(ZYLA_KEY, form);

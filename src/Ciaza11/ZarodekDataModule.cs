@@ -195,7 +195,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 this[NT_KEY] = page.NT.DoubleValue;
                 this[ENABLED_DATA_KEY] = GetCheckBoxData(page.ZarodekGroup);
 
-                this[KOSC_OB_KEY] = page.KoszNosowaCheck.Checked;
+                this[KOSC_OB_KEY] = page.KoscNosowaCheck.Checked;
                 this[KOSC_WID_KEY] = GetRadioData(page.KoscNosowaPanel);
                 this[KOSC_DLUG_KEY] = page.KoscNosowaDlugosc.DoubleValue;
                 this[PSPD_DLUG_KS_KEY] = page.PSPD_dlug_ks.DoubleValue;
@@ -242,7 +242,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 this[TEST_MANT_CHECKsn] = page.CheckBoxTestMANTsn.Checked;
                 this[TEST_MANTNB_CHECKsn] = page.CheckBoxTestMANTNBsn.Checked;
                 this[TEST_TRISOMIAWYWIAD_CHECK] = page.CheckBoxTrisWywiad.Checked;
-                this[TEST_TRISOMIA_CHECK] = page.CheckBoxRyzykoTRisomi.Checked;
+                this[TEST_TRISOMIA_CHECK] = page.CheckBoxRyzykoTrisomii.Checked;
                 
                 this[TEST_MA_VALsn] = page.textMAsn.Text;
                 this[TEST_MANT_VALsn] = page.textMANTsn.Text;
@@ -287,7 +287,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 SetCheckBoxData(ENABLED_DATA_KEY, page.ZarodekGroup);
 
 
-                page.KoszNosowaCheck.Checked = GetBool(KOSC_OB_KEY);
+                page.KoscNosowaCheck.Checked = GetBool(KOSC_OB_KEY);
                 SetRadioData(KOSC_WID_KEY, page.KoscNosowaPanel);
                 SetNumeric(KOSC_DLUG_KEY, page.KoscNosowaDlugosc);
                 SetNumeric(PSPD_DLUG_KS_KEY, page.PSPD_dlug_ks);
@@ -333,7 +333,7 @@ namespace Lormebex.Ciaza.Ciaza11
 
                 bool komunikatTrisomia = Lormebex.Firma.KomunikatTrisomia;
                 Lormebex.Firma.KomunikatTrisomia = false ;
-                page.CheckBoxRyzykoTRisomi.Checked = GetBool(TEST_TRISOMIA_CHECK);
+                page.CheckBoxRyzykoTrisomii.Checked = GetBool(TEST_TRISOMIA_CHECK);
                 Lormebex.Firma.KomunikatTrisomia = komunikatTrisomia;
 
                 page.CheckBoxTrisWywiad.Checked = GetBool(TEST_TRISOMIAWYWIAD_CHECK);
@@ -367,12 +367,12 @@ namespace Lormebex.Ciaza.Ciaza11
             int value = GetInt(GA_CRL_CHECK);
             if (value != 0)
             {
-                ArrayList ar = FunHelp.ObliczCRL(GetDouble(CRL_KEY));
-                for (int i = ar.Count - 1; i >= 0; i--)
+                ArrayList wiekiCRL = FunHelp.ObliczCRL(GetDouble(CRL_KEY));
+                for (int i = wiekiCRL.Count - 1; i >= 0; i--)
                 {
                     if ((value | Convert.ToInt32(Math.Pow(2, i))) == value)
                     {
-                        s = s + ar[i] + ", ";
+                        s = s + wiekiCRL[i] + ", ";
                     }
                 }
                 if (! s.Equals ("")) {
@@ -418,9 +418,9 @@ namespace Lormebex.Ciaza.Ciaza11
             render.Write(FunHelp.convertBio(tempText));
             render.NewLine();
 
-            int enabedData = GetInt(ENABLED_DATA_KEY);
+            int enabledData = GetInt(ENABLED_DATA_KEY);
 
-            if (enabedData == (enabedData | 1))
+            if (enabledData == (enabledData | 1))
             {
                 render.Write("Ruchy zarodka: ");
                 value = GetInt(RUCHY_KEY);
@@ -451,7 +451,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 render.Write(" - " + GetInt(ASP_WARTOSC_KEY).ToString() + " u/min");
             }
             render.Write(". ");
-            if (enabedData == (enabedData | 2))
+            if (enabledData == (enabledData | 2))
             {
                 render.NewLine();
                 render.Write("Zarys główki: ");
@@ -468,7 +468,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 }
                 render.Write(". ");
             }
-            if (enabedData == (enabedData | 4))
+            if (enabledData == (enabledData | 4))
             {
                 render.Write("Zarys tułowia: ");
                 value = GetInt(TULOW_KEY);
@@ -485,7 +485,7 @@ namespace Lormebex.Ciaza.Ciaza11
                 }
                 render.Write(". ");
             }
-            if (enabedData == (enabedData | 8))
+            if (enabledData == (enabledData | 8))
             {
                 render.Write("Zarys kończyn: ");
                 value = GetInt(KONCZYNY_KEY);
@@ -502,10 +502,10 @@ namespace Lormebex.Ciaza.Ciaza11
                 }
                 render.Write(". ");
             }
-            string s1 = GetString(KOMENTARZ_KEY);
-            if (!Empty(s1))
+            string komentarz = GetString(KOMENTARZ_KEY);
+            if (!Empty(komentarz))
             {
-                render.Write(s1);
+                render.Write(komentarz);
                 render.Write(". ");
             }
             if (!EmptyVal(NT_KEY))
@@ -536,28 +536,28 @@ namespace Lormebex.Ciaza.Ciaza11
                 render.Write(". ");
             }
 
-            if (enabedData == (enabedData | 32))
+            if (enabledData == (enabledData | 32))
             {
                 render.Write("Długość kości szczękowej: " + GetDouble(PSPD_DLUG_KS_KEY).ToString(CultureInfo.InvariantCulture) + "\u00A0mm");
                 render.Write(". ");
             }
 
-            if (enabedData == (enabedData | 64))
+            if (enabledData == (enabledData | 64))
             {
-                double pom = GetDouble(PSPD_DLUG_PM_KEY);
-                if (pom > 7)
+                double dlugoscPecherza = GetDouble(PSPD_DLUG_PM_KEY);
+                if (dlugoscPecherza > 7)
                 {
                     render.Font(Render.DefaultUnderlineFont);
                 }
-                render.Write("Długość pęcherza moczowego: " + (pom).ToString(CultureInfo.InvariantCulture) + "\u00A0mm");
-                if (pom > 7)
+                render.Write("Długość pęcherza moczowego: " + dlugoscPecherza.ToString(CultureInfo.InvariantCulture) + "\u00A0mm");
+                if (dlugoscPecherza > 7)
                 {
                     render.Font(Render.DefaultFont);
                 }
                 render.Write(". ");
             }
 
-            if (enabedData == (enabedData | 128))
+            if (enabledData == (enabledData | 128))
             {
                 render.NewLine();
                 render.Font(Render.DefaultBoldFont);
@@ -597,8 +597,8 @@ namespace Lormebex.Ciaza.Ciaza11
                 }
             }
 
-			int data=GetInt(ZARODEK2_DATA_KEY);
-			if (data>0 || !EmptyVal(TEXT_KOMENTARZ_KEY))
+			int enabledData2=GetInt(ZARODEK2_DATA_KEY);
+			if (enabledData2>0 || !EmptyVal(TEXT_KOMENTARZ_KEY))
 			{
 				render.NewLine();
 				render.Font(Render.DefaultBoldFont);
@@ -608,7 +608,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write("    ");
 			}
 			render.SetMargin();
-			if(data == (data | 1))
+			if(enabledData2 == (enabledData2 | 1))
 			{
 				render.Write("obraz 4 jam: ");
 				value=GetInt(RADIO_JAMA4_KEY);
@@ -625,7 +625,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write(". ");
 			}
 
-			if(data == (data | 2))
+			if(enabledData2 == (enabledData2 | 2))
 			{
 				render.Write("obraz napływu do komór: ");
 				value=GetInt(RADIO_NAPLYW_KEY);
@@ -642,7 +642,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write(". ");
 			}
 
-			if(data == (data | 4))
+			if(enabledData2 == (enabledData2 | 4))
 			{
 				render.Write("obraz odpływu z lewej komory: ");
 				value=GetInt(RADIO_LODPLYW_KEY);
@@ -659,7 +659,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write(". ");
 			}
 
-			if(data == (data | 8))
+			if(enabledData2 == (enabledData2 | 8))
 			{
 				render.Write("obraz odpływu z prawej komory: ");
 				value=GetInt(RADIO_PODPLYW_KEY);
@@ -676,7 +676,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write(". ");
 			}
 
-			if(data == (data | 16))
+			if(enabledData2 == (enabledData2 | 16))
 			{
 				render.Write("Zastawka trójdzielna: ");
 				value=GetInt(RADIO_ZASTAWKA3_KEY);
@@ -693,7 +693,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write(". ");
 			}
 
-			if(data == (data | 32))
+			if(enabledData2 == (enabledData2 | 32))
 			{
 				render.Write("Zastawka mitralna: ");
 				value=GetInt(RADIO_ZASTAWKAMITRALNA_KEY);
@@ -710,7 +710,7 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write(". ");
 			}
 
-			if(data == (data | 64))
+			if(enabledData2 == (enabledData2 | 64))
 			{
 				render.Write("obraz łuku aorty: ");
 				value=GetInt(RADIO_LUK_KEY);

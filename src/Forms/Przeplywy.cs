@@ -13,7 +13,7 @@ namespace Lormebex.Forms
 		public Lormebex.Common.NumericTextBox PepowinaSD;
 		public Lormebex.Common.NumericTextBox SrodkowaPI;
 		public Lormebex.Common.NumericTextBox SrodkowaRI;
-		public Lormebex.Common.NumericTextBox SrodkowaDS;
+		public Lormebex.Common.NumericTextBox SrodkowaSD;
 		public Lormebex.Common.NumericTextBox PrawaPI;
 		public Lormebex.Common.NumericTextBox PrawaRI;
 		public Lormebex.Common.NumericTextBox PrawaSD;
@@ -70,7 +70,7 @@ namespace Lormebex.Forms
 			this.labelSrodkowa = new System.Windows.Forms.Label();
 			this.SrodkowaPI = new Lormebex.Common.NumericTextBox();
 			this.SrodkowaRI = new Lormebex.Common.NumericTextBox();
-			this.SrodkowaDS = new Lormebex.Common.NumericTextBox();
+			this.SrodkowaSD = new Lormebex.Common.NumericTextBox();
 			this.labelPrawa = new System.Windows.Forms.Label();
 			this.PrawaPI = new Lormebex.Common.NumericTextBox();
 			this.PrawaRI = new Lormebex.Common.NumericTextBox();
@@ -226,19 +226,19 @@ namespace Lormebex.Forms
 			this.SrodkowaRI.Text = "0";
 			this.SrodkowaRI.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
-			// SrodkowaDS
+			// SrodkowaSD
 			// 
-			this.SrodkowaDS.AllowFloat = true;
-			this.SrodkowaDS.BackColor = System.Drawing.SystemColors.Window;
-			this.SrodkowaDS.DefaultBgColor = System.Drawing.SystemColors.Window;
-			this.SrodkowaDS.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.SrodkowaDS.Location = new System.Drawing.Point(264, 64);
-			this.SrodkowaDS.MaxLength = 20;
-			this.SrodkowaDS.Name = "SrodkowaDS";
-			this.SrodkowaDS.Size = new System.Drawing.Size(48, 20);
-			this.SrodkowaDS.TabIndex = 11;
-			this.SrodkowaDS.Text = "0";
-			this.SrodkowaDS.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.SrodkowaSD.AllowFloat = true;
+			this.SrodkowaSD.BackColor = System.Drawing.SystemColors.Window;
+			this.SrodkowaSD.DefaultBgColor = System.Drawing.SystemColors.Window;
+			this.SrodkowaSD.InvalidValueColor = System.Drawing.Color.Tomato;
+			this.SrodkowaSD.Location = new System.Drawing.Point(264, 64);
+			this.SrodkowaSD.MaxLength = 20;
+			this.SrodkowaSD.Name = "SrodkowaSD";
+			this.SrodkowaSD.Size = new System.Drawing.Size(48, 20);
+			this.SrodkowaSD.TabIndex = 11;
+			this.SrodkowaSD.Text = "0";
+			this.SrodkowaSD.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// labelPrawa
 			// 
@@ -447,7 +447,7 @@ namespace Lormebex.Forms
 			this.Controls.Add(this.labelSrodkowa);
 			this.Controls.Add(this.SrodkowaPI);
 			this.Controls.Add(this.SrodkowaRI);
-			this.Controls.Add(this.SrodkowaDS);
+			this.Controls.Add(this.SrodkowaSD);
 			this.Controls.Add(this.labelPrawa);
 			this.Controls.Add(this.PrawaPI);
 			this.Controls.Add(this.PrawaRI);

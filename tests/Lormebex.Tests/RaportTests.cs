@@ -19,7 +19,7 @@ namespace Lormebex.Tests
 				c.Page2.Komentarz.Text = "Komentarz macicy";
 				c.Page3.CRL.Text = "60";
 				c.Page3.NT.Text = "1.5";
-				c.Page3.KoszNosowaCheck.Checked = true;
+				c.Page3.KoscNosowaCheck.Checked = true;
 				c.Page4.PrzeplywyCheck.Checked = true;
 				c.Page4.PrzeplywyPlodu.PepowinaPI.Text = "1.1";
 				c.Page4.UKM.Text = "bez poszerzenia";

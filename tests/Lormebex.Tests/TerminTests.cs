@@ -42,12 +42,12 @@ namespace Lormebex.Tests
 			using(Badanie b = new Badanie("1990-01-01"))
 			{
 				b.Ctrl.Page1.OstatniaMiesiaczka.Value = DateTime.Today.AddDays(-84);
-				b.Ctrl.Page3.checkBox16.Checked = true;
-				b.Ctrl.Page3.checkBox18.Checked = true;
+				b.Ctrl.Page3.checkBoxCRLRobinson.Checked = true;
+				b.Ctrl.Page3.checkBoxCRLHadlock.Checked = true;
 				b.Ctrl.Page3.CRL.Text = "60";
 				// Robinson 86 days (12+2) and Hadlock 87 days (12+3): mean 86, two days past the age by LMP (84).
-				Assert.EndsWith(" 12+2", b.Ctrl.Page3.checkBox16.Text);
-				Assert.EndsWith(" 12+3", b.Ctrl.Page3.checkBox18.Text);
+				Assert.EndsWith(" 12+2", b.Ctrl.Page3.checkBoxCRLRobinson.Text);
+				Assert.EndsWith(" 12+3", b.Ctrl.Page3.checkBoxCRLHadlock.Text);
 				DateTime naegele = DateTime.Today.AddDays(-84 + 280);
 				Assert.Equal(naegele.AddDays(-2).ToShortDateString(), b.Ctrl.Page3.TerminCRL.Text);
 			}
@@ -61,10 +61,10 @@ namespace Lormebex.Tests
 				Page3 page = b.Ctrl.Page3;
 				b.Ctrl.Page1.OstatniaMiesiaczka.Value = DateTime.Today.AddDays(-84);
 				page.CRL.Text = "60";
-				page.checkBox16.Checked = false;
+				page.checkBoxCRLRobinson.Checked = false;
 				Assert.Equal("", page.TerminCRL.Text);
 
-				page.checkBox16.Checked = true;
+				page.checkBoxCRLRobinson.Checked = true;
 				Assert.NotEqual("", page.TerminCRL.Text);
 				b.Ctrl.Page1.OstatniaMiesiaczka.Value = DateTime.Today.AddDays(10);
 				Assert.Equal("", page.TerminCRL.Text);

@@ -12,7 +12,7 @@ namespace Lormebex.Tests
 		{
 			Badanie b = new Badanie(DateTime.Today.AddYears(-35).AddDays(-10).ToString("yyyy-MM-dd"));
 			b.Ctrl.Page7.CheckBoxTrisWywiad.Checked = false;
-			b.Ctrl.Page7.CheckBoxRyzykoTRisomi.Checked = true;
+			b.Ctrl.Page7.CheckBoxRyzykoTrisomii.Checked = true;
 			b.Ctrl.Page3.CRL.Text = "65";
 			b.Ctrl.Page3.NT.Text = "2.0";
 			return b;
@@ -39,11 +39,11 @@ namespace Lormebex.Tests
 			using(Badanie b = Pacjentka35())
 			{
 				Page7 page = b.Ctrl.Page7;
-				b.Ctrl.Page3.KoszNosowaCheck.Checked = true;
-				b.Ctrl.Page3.radioButton4.Checked = true;
+				b.Ctrl.Page3.KoscNosowaCheck.Checked = true;
+				b.Ctrl.Page3.radioNosowaOk.Checked = true;
 				Assert.Equal("1/932", page.textMANTNBsn.Text);
 				Assert.Equal("1/1310", page.textMANTNBhh.Text);
-				b.Ctrl.Page3.radioButton4.Checked = false;
+				b.Ctrl.Page3.radioNosowaOk.Checked = false;
 				Assert.Equal("1/3", page.textMANTNBsn.Text);
 
 				page.CheckBoxTrisWywiad.Checked = true;
