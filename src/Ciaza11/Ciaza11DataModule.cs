@@ -410,9 +410,9 @@ namespace Lormebex.Ciaza.Ciaza11
 				render.Write("Ocena szyjki macicy: ");
 				render.Font(Render.DefaultFont);
 				render.Write("długość szyjki ");
-				render.Write(GetDouble(DLUGOSC_KEY).ToString( Lormebex.AbstractDataModule.INV) + "\u00A0mm, ");
+				render.Write(GetDouble(DLUGOSC_KEY).ToString(INV) + "\u00A0mm, ");
 				render.Write("szerokość kanału ");
-                render.Write(GetDouble(SZEROKOSC_KEY).ToString( Lormebex.AbstractDataModule.INV) + "\u00A0mm");
+                render.Write(GetDouble(SZEROKOSC_KEY).ToString(INV) + "\u00A0mm");
 
                 render.NewLine();
 				comment = GetString(KOMENTARZ_SZYJKI_KEY);

@@ -71,8 +71,8 @@ namespace Lormebex.Ciaza.Ciaza11
 		{
 			try
 			{
-				if (((Ciaza11Control)control).Controls != null && ((Ciaza11Control)control).Controls.Count > 0)
-					((Ciaza11Control)control).Controls[0].Dispose();
+				if (control.Controls != null && control.Controls.Count > 0)
+					control.Controls[0].Dispose();
 				data = null;
 			}
 			finally

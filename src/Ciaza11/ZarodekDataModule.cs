@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using System.Drawing;
-using System.Drawing.Printing;
 
 using System.Globalization;
 using Lormebex.Printing ;
 using Lormebex  ;
-using Lormebex.Loader;
 
 namespace Lormebex.Ciaza.Ciaza11
 {
@@ -227,11 +224,6 @@ namespace Lormebex.Ciaza.Ciaza11
                 this[RADIO_PODPLYW_KEY] = GetRadioData(page.radioGroupPOdplyw);
                 this[RADIO_ZASTAWKA3_KEY] = GetRadioData(page.radioGroupZastawka3);
                 this[RADIO_ZASTAWKAMITRALNA_KEY] = GetRadioData(page.radioGroupZastawMitr);
-            }
-
-            if (control is Page6)
-            {
-                Page6 page = (Page6)control;
             }
 
             if (control is Page7)
