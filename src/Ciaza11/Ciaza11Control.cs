@@ -52,7 +52,7 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			Page3.CRL.TextChanged += new EventHandler(CRL_TextChanged);
 			Page3.NT.TextChanged += new EventHandler(NT_TextChanged);
 			Page3.radioNosowaOk.CheckedChanged += new EventHandler(radioNosowaOk_CheckedChanged);
-			Page3.KoscNosowaCheck.CheckedChanged += new EventHandler(KoszNosowaCheck_CheckedChanged);
+			Page3.KoscNosowaCheck.CheckedChanged += new EventHandler(KoscNosowaCheck_CheckedChanged);
 			Page7.CheckBoxTrisWywiad.CheckedChanged += new EventHandler(CheckBoxTrisWywiad_CheckedChanged);
 
 			Page3.ZarodekSelector.NextSelector = Page5.Zarodek2Selector;
@@ -325,7 +325,7 @@ namespace Lormebex.Ciaza.Ciaza11 {
 			Page7.textMANTNBhh.Text = "1/"+Math.Round(val,0);
 		}
 
-		private void KoszNosowaCheck_CheckedChanged(object sender, EventArgs e) {
+		private void KoscNosowaCheck_CheckedChanged(object sender, EventArgs e) {
 			calcMANTNB();
 		}
 
